@@ -1,0 +1,62 @@
+using SAPbobsCOM;
+using System.Data;
+using ZALBETO.SBO.Enums;
+using ZALBETO.SBO.Interfaces;
+using ZALBETO.SBO.Models;
+using System.Globalization;
+using ZALBETO.Core.Extensions;
+
+namespace ZALBETO.SBO.DI.Extensions
+{
+    /// <summary>
+    /// Helpers for turning query results into tables and typed values.
+    /// </summary>
+    public static class RecordsetExtension
+    {
+        public static DataTable ExportTable(this Recordset rs, ObjType objType, string database)
+            => rs.ExportTable(objType.ToString(), database);
+
+        /// <summary>
+        /// Exports Recordset data to a DataTable object
+        /// </summary>
+        /// <param name="rs">SAP Recordset object</param>
+        /// <param name="tableName">Table name</param>
+        /// <param name="database">Database</param>
+        /// <returns>A DataTable with data from the Recordset object</returns>
+        public static DataTable ExportTable(this Recordset rs, string tableName, string database)
+        {
+            // Create new DataTable.
+            DataTable t = new DataTable(tableName, database);
+
+            // Loop on the recordset results until EoF
+            while (!rs.EoF)
+            {
+                // Add columns to the table
+                if (rs.BoF)
+                {
+                    // Columns are created once, on the first row, typed from that row's values.
+                    for (int bof = 0; bof < rs.Fields.Count; bof++)
+                        t.Columns.Add(rs.Fields.Item(bof).Name, rs.Fields.Item(bof).Value.GetType());
+                }
+
+                // Add the line to the table
+                DataRow row = t.NewRow();
+                for (int bof = 0; bof < rs.Fields.Count; bof++)
+                    row[rs.Fields.Item(bof).Name] = rs.Fields.Item(bof).Value;
+
+                t.Rows.Add(row);
+                rs.MoveNext();
+            }
+            return t;
+        }
+
+        public static TValue GetValue<TValue>(this Fields @this, object index)
+        {
+            // Values are converted with the invariant culture so decimal separators do not depend
+            // on the machine locale.
+            dynamic value = @this.Item(index).Value;
+            Type t = typeof(TValue);
+            return (TValue)Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+        }
+    }
+}
