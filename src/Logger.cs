@@ -29,6 +29,12 @@ public partial class Logger : ILogger
         throw new Exception("Start static method");
     }
 
+    private Logger(IAppEnvironment app)
+    {
+        App = app;
+        _coreLogger = new Core.FileLogger(LogFilePath);
+    }
+
     public static object Start(IAppEnvironment app)
     {
         // Returned as object, so callers cast to Logger or ILogger.

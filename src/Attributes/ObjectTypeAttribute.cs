@@ -23,6 +23,14 @@ public class ObjectTypeAttribute : DetailsAttribute
 
 	private string familySource;
 
+	public ObjectTypeAttribute(long objectType, string table, string description, string primaryKey) : base(description)
+	{
+		ObjectType = objectType;
+		Table = table;
+		PrimaryKey = primaryKey;
+		familySource = table;
+	}
+
 	/// <summary>
 	/// Nome da famila daquele objeto de acordo com o PrimaryKey
 	/// </summary>

@@ -11,7 +11,7 @@ public interface ISboConnection
     /// Connection identifier; ConnectionType is a flag set that can name several kinds.
     /// </summary>
     string Id { get; }
-    Connections ConnectionType { get; }
+    Enums.Connections ConnectionType { get; }
     Company Company { get; }
     Application Application { get; }
     IRecordSet Recordset { get; }

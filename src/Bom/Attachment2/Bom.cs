@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using ZALBETO.SBO.Bom.Interfaces;
-using ZALBETO.SBO.Business;
 using ZALBETO.SBO.Enums;
 using Newtonsoft.Json;
 

@@ -10,6 +10,6 @@ public interface IBom
     /// </summary>
     Guid Gid { get; }
     ObjType ObjType { get; }
-    Action Action { get; }
+    Core.Shared.Enums.Action Action { get; }
     object PrimaryKey { get; }
 }

@@ -1,0 +1,6 @@
+namespace ZALBETO.Core.Attributes;
+
+public class DetailsAttribute(string description) : Attribute
+{
+    public readonly string Description = description;
+}

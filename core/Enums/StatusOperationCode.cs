@@ -1,0 +1,6 @@
+namespace ZALBETO.Core.Enums;
+
+public enum StatusOperationCode
+{
+    DataBase
+}

@@ -1,0 +1,6 @@
+namespace ZALBETO.Core.Shared.Enums;
+
+public enum Action
+{
+    Other
+}
