@@ -18,13 +18,13 @@ public class Line
 	public void AddContent(dynamic data, DataType type, string fileName, string? freeText)
 	{
 		// For DataType.Bytes, data must be a byte array, or Convert.ToBase64String fails at
-		// runtime.
+		// runtime; for DataType.Base64 it is a string, encoded as UTF-8.
 		var obj = new LineDetails
 		{
 			FileContent = type switch
 			{
 				DataType.Bytes => Convert.ToBase64String(data),
-				DataType.Base64 => data.ToBase64(),
+				DataType.Base64 => ((string)data).ToBase64(),
 				DataType.Text => data,
 				DataType.Url => data,
 				_ => throw new NotImplementedException(type.ToString())
