@@ -48,9 +48,9 @@ namespace ZALBETO.SBO.Bom
             var atc2 = Serialize.XmlToObject<Attachment2.Bom>(atcAsXML);
             if (atc2 == null) return null;
 
-            // File contents are matched to serialized lines by LineNum; lines without a file or
-            // match are skipped.
-            while (oatc.Lines.SetNext())
+            // File contents are matched to serialized lines by LineNum, from the first line on;
+            // lines without a file or match are skipped.
+            do
             {
                 var base64 = oatc.Lines.GetContent();
                 if (base64 == null) continue;
@@ -58,7 +58,7 @@ namespace ZALBETO.SBO.Bom
                 var lineDetail = atc2.Bo.Line.Details.FirstOrDefault(t => t.LineNum == oatc.Lines.LineNum);
                 if (lineDetail == null) continue;
                 lineDetail.FileContent = oatc.Lines.GetContent();
-            }
+            } while (oatc.Lines.SetNext());
 
             return atc2;
         }

@@ -11,9 +11,9 @@ namespace ZALBETO.SBO.Extensions
     {
         public static bool SetNext(this SAPbobsCOM.Attachments2_Lines line)
         {
-            // The loop body runs at most once, on the line before LineNum, and returns true; it
-            // returns false when LineNum is not positive.
-            for (int i = line.LineNum - 1; i < line.LineNum; i++)
+            // LineNum is 1-based, so it is the index of the next line: the body runs at most once,
+            // moving there and returning true; on the last line it returns false.
+            for (int i = line.LineNum; i < line.Count; i++)
             {
                 line.SetCurrentLine(i);
                 return true;
