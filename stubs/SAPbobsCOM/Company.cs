@@ -108,18 +108,17 @@ public class Company
         try
         {
             using var reader = command.ExecuteReader();
+            var columns = Enumerable.Range(0, reader.FieldCount).ToArray();
+            // Columns with no declared type take the type of the first row's value.
+            Type[] Kinds() => columns.Select(i => KindOf(reader.GetDataTypeName(i))).ToArray();
+            Type[]? kinds = null;
             var rows = new List<object?[]>();
-            var kinds = new Type[reader.FieldCount];
             while (reader.Read())
             {
-                if (rows.Count == 0)
-                    for (var i = 0; i < kinds.Length; i++) kinds[i] = KindOf(reader.GetDataTypeName(i));
-                rows.Add(Enumerable.Range(0, kinds.Length)
-                    .Select(i => reader.IsDBNull(i) ? null : Typed(kinds[i], reader.GetValue(i))).ToArray());
+                kinds ??= Kinds();
+                rows.Add(columns.Select(i => reader.IsDBNull(i) ? null : Typed(kinds[i], reader.GetValue(i))).ToArray());
             }
-            if (rows.Count == 0)
-                for (var i = 0; i < kinds.Length; i++) kinds[i] = KindOf(reader.GetDataTypeName(i));
-            return new Result(Enumerable.Range(0, kinds.Length).Select(reader.GetName).ToArray(), kinds, rows);
+            return new Result(columns.Select(reader.GetName).ToArray(), kinds ?? Kinds(), rows);
         }
         catch (SqliteException e)
         {

@@ -7,8 +7,6 @@ namespace SAPbobsCOM;
 public class Recordset
 {
     private readonly Company _company;
-    private Company.Result _result = Company.Result.Empty;
-    private int _position;
 
     internal Recordset(Company company)
     {
@@ -17,23 +15,23 @@ public class Recordset
     }
 
     public Fields Fields { get; }
-    public int RecordCount => _result.Rows.Count;
-    public bool EoF => _position >= RecordCount;
-    public bool BoF => _position == 0;
+    public int RecordCount => Result.Rows.Count;
+    public bool EoF => Position >= RecordCount;
+    public bool BoF => Position == 0;
+
+    internal Company.Result Result { get; private set; } = Company.Result.Empty;
+    internal int Position { get; private set; }
 
     public void DoQuery(string queryStr)
     {
-        _result = _company.Query(queryStr);
-        _position = 0;
+        Result = _company.Query(queryStr);
+        Position = 0;
     }
 
     public void MoveNext()
     {
-        if (!EoF) _position++;
+        if (!EoF) Position++;
     }
-
-    internal Company.Result Result => _result;
-    internal int Position => _position;
 }
 
 public class Fields
