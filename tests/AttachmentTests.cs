@@ -48,6 +48,7 @@ public class AttachmentTests
     public void Attaches_a_link_as_an_internet_shortcut()
     {
         Assert.Equal(0, NewAttachment().AddInternetShortcut("https://example.com", "site", "link"));
+        Assert.Equal(1, _conn.Recordset.GetUnique<int>("""SELECT COUNT(*) FROM OATC"""));
 
         var lines = Loaded(_conn.Recordset.GetUnique<int>("""SELECT MAX("AbsEntry") FROM OATC""")).Lines;
         Assert.Equal(("site", "url", "link"), (lines.FileName, lines.FileExtension, lines.FreeText));

@@ -63,12 +63,7 @@ namespace ZALBETO.SBO.Extensions
             @this.Lines.FileExtension = fileDetails.extension;
             @this.Lines.SourcePath = fileDestiny.DirectoryName;
             @this.Lines.FreeText = freeText;
-            // Add is called twice; the first result is returned only when the second is non-zero,
-            // otherwise 0.
-            var lineNum = @this.Add();
-            return @this.Add() != 0
-                ? lineNum
-                : 0;
+            return @this.Add();
         }
 
         /// <summary>
