@@ -15,6 +15,8 @@ public class UserMetaDataTests
         public string Code => "1";
         public string Name { get; set; } = "";
         public List<string> Tags { get; set; } = [];
+        public int Quantity { get; set; }
+        public DateTime? Due { get; set; }
     }
 
     private static UserTablesMD Table(string name, string description) => new()
@@ -107,7 +109,9 @@ public class UserMetaDataTests
         Assert.Equal((BoFieldTypes.db_Alpha, BoFldSubTypes.st_None, 50), (list.FieldType, list.SubType, list.EditSize));
 
         var plain = new UserFieldMdModel("name").GetInterface(new Row(), name);
-        Assert.Equal(("NAME", "name", 0), (plain.FieldName, plain.Description, plain.EditSize));
+        Assert.Equal(("NAME", "name", BoFieldTypes.db_Alpha, 50), (plain.FieldName, plain.Description, plain.FieldType, plain.EditSize));
+        Assert.Equal(BoFieldTypes.db_Numeric, new UserFieldMdModel("quantity").GetInterface(new Row(), typeof(Row).GetProperty(nameof(Row.Quantity))!).FieldType);
+        Assert.Equal(BoFieldTypes.db_Date, new UserFieldMdModel("due").GetInterface(new Row(), typeof(Row).GetProperty(nameof(Row.Due))!).FieldType);
     }
 
     [FormEvents(SAPbouiCOM.BoEventTypes.et_FORM_LOAD, SAPbouiCOM.BoEventTypes.et_ITEM_PRESSED)]

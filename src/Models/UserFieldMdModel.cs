@@ -75,8 +75,9 @@ namespace ZALBETO.SBO.Models
             var dynamicType = Dynamic.GetType(propertyInfo.PropertyType);
             switch (dynamicType)
             {
-                // List properties are stored as a plain alphanumeric field of size 50; other types
-                // keep their current settings.
+                // List properties are stored as a plain alphanumeric field of size 50; integers,
+                // decimals (as prices) and dates take their field type and keep their size; other
+                // types, strings included, are stored as lists are.
                 case ZALBETO.Core.DynamicType.List:
                     FieldType = SAPbobsCOM.BoFieldTypes.db_Alpha;
                     SubType = SAPbobsCOM.BoFldSubTypes.st_None;
@@ -85,6 +86,15 @@ namespace ZALBETO.SBO.Models
                     return this;
 
                 default:
+                    var type = Nullable.GetUnderlyingType(propertyInfo.PropertyType) ?? propertyInfo.PropertyType;
+                    (FieldType, SubType, EditSize) = Type.GetTypeCode(type) switch
+                    {
+                        TypeCode.Int16 or TypeCode.Int32 or TypeCode.Int64 => (SAPbobsCOM.BoFieldTypes.db_Numeric, SAPbobsCOM.BoFldSubTypes.st_None, EditSize),
+                        TypeCode.Single or TypeCode.Double or TypeCode.Decimal => (SAPbobsCOM.BoFieldTypes.db_Float, SAPbobsCOM.BoFldSubTypes.st_Price, EditSize),
+                        TypeCode.DateTime => (SAPbobsCOM.BoFieldTypes.db_Date, SAPbobsCOM.BoFldSubTypes.st_None, EditSize),
+                        _ => (SAPbobsCOM.BoFieldTypes.db_Alpha, SAPbobsCOM.BoFldSubTypes.st_None, 50)
+                    };
+
                     return this;
             }
         }
