@@ -59,7 +59,7 @@ public class BomModelTests
             <OITM><row><ItemCode>A1</ItemCode><InvntItem>Y</InvntItem><PrchseItem>N</PrchseItem><SellItem>Yes</SellItem>
                   <SWght1Unit>Kg</SWght1Unit><AtcEntry>3</AtcEntry></row></OITM>
             <ITM1><row><ItemCode>A1</ItemCode><PriceList>1</PriceList><Price>9.5</Price></row></ITM1>
-            <OITW><row><ItemCode>A1</ItemCode><WhsCode>1</WhsCode><OnHand>4</OnHand></row></OITW>
+            <OITW><row><ItemCode>A1</ItemCode><WhsCode>W1</WhsCode><OnHand>4</OnHand></row></OITW>
             </BO></BOM>
             """)!;
 
@@ -68,7 +68,8 @@ public class BomModelTests
         Assert.Equal((BoYesNoEnum.tYES, BoYesNoEnum.tNO, BoYesNoEnum.tYES), (details.UiStockItem, details.UiPurchasingItem, details.UiSalesItem));
         Assert.Equal(UnitOfMeasurement.Kg, details.SalesWeightUnit);
         Assert.Equal(9.5, Assert.Single(item.Bo.PriceList.Details).Price);
-        Assert.Equal(4, Assert.Single(item.Bo.Stock.Details).OnHand);
+        var stock = Assert.Single(item.Bo.Stock.Details);
+        Assert.Equal(("W1", 4.0), (stock.WhsCode, stock.OnHand));
 
         details.UiStockItem = BoYesNoEnum.tNO;
         Assert.Equal("N", details.InventoryItem);
@@ -91,6 +92,8 @@ public class BomModelTests
 
         details.UiPriority = BoSvcCallPriorities.scp_Low;
         Assert.Equal("L", details.Priority);
+        details.UiPriority = null;
+        Assert.Null(details.Priority);
         details.Priority = "";
         Assert.Null(details.UiPriority);
         details.Priority = "X";

@@ -12,11 +12,8 @@ namespace ZALBETO.SBO.Bom.ItemMasterData
         [XmlElement(ElementName = "ItemCode")]
         public string? ItemCode { get; set; }
 
-        /// <summary>
-        /// Read as an int, so a warehouse code containing non-digits makes deserialization fail.
-        /// </summary>
         [XmlElement(ElementName = "WhsCode")]
-        public int WhsCode { get; set; }
+        public string? WhsCode { get; set; }
 
         [XmlElement(ElementName = "OnHand")]
         public double OnHand { get; set; }

@@ -47,8 +47,8 @@ namespace ZALBETO.SBO.Bom.ServiceCalls
             }
             set
             {
-                // Stores the first letter after "scp_", e.g. scp_High becomes "H".
-                Priority = value.ToString().Substring("scp_".Length, 1);
+                // Stores the first letter after "scp_", e.g. scp_High becomes "H"; null clears it.
+                Priority = value?.ToString().Substring("scp_".Length, 1);
             }
         }
 
