@@ -62,6 +62,39 @@ public class DescriptionTests
     }
 
     [Fact]
+    public void Service_Layer_models_keep_codes_fractions_and_line_entries()
+    {
+        var partner = JsonConvert.DeserializeObject<Partner>("""
+            {"CardCode": "C1",
+             "BPAccountReceivablePaybleCollection": [{"AccountType": "C", "AccountCode": "_SYS00000000001"}],
+             "BPBankAccounts": [{"BankCode": "001", "AccountNo": "0012-AB", "CustomerIdNumber": "007"}]}
+            """)!;
+        Assert.Equal("_SYS00000000001", Assert.Single(partner.BpAccountReceivablePaybleCollection).AccountCode);
+        Assert.Equal(("0012-AB", "007"), (partner.BpBankAccounts[0].AccountNo, partner.BpBankAccounts[0].CustomerIdNumber));
+
+        var line = JsonConvert.DeserializeObject<SL.Models.Documents.DocumentLine>("""
+            {"ShipDate": null, "PriceAfterVAT": 12.3, "UnitPrice": 10.5, "LineTotal": 26.25, "Rate": 5.4321,
+             "DiscountPercent": 2.5, "TaxTotal": 4.73, "GrossPrice": 12.92, "TaxPercentagePerRow": 18.5}
+            """)!;
+        Assert.Null(line.ShipDate);
+        Assert.Equal((12.3, 10.5, 26.25, 5.4321, 2.5, 4.73, 12.92, 18.5),
+            (line.PriceAfterVat, line.UnitPrice, line.LineTotal, line.Rate, line.DiscountPercent, line.TaxTotal, line.GrossPrice, line.TaxPercentagePerRow));
+        Assert.DoesNotContain("0001-01-01", JsonConvert.SerializeObject(new SL.Models.Documents.DocumentLine()));
+
+        var admin = JsonConvert.DeserializeObject<SL.Models.AdminInfo.Model>("""{"TaxPercentage": 17.5, "CustomerIdNumber": "007"}""")!;
+        Assert.Equal((17.5, "007"), (admin.TaxPercentage, admin.CustomerIdNumber));
+
+        var employee = JsonConvert.DeserializeObject<SL.Models.Employee.Model>("""
+            {"EmployeeAbsenceInfoLines": [{"FromDate": "2024-03-15", "Reason": "Sick"}],
+             "EmployeeEducationInfoLines": [{"LineNum": 1}], "EmployeeReviewsInfoLines": [{"LineNum": 1}],
+             "EmployeePreviousEmpoymentInfoLines": [{"LineNum": 1}], "EmployeeSavingsPaymentInfoLines": [{"LineNum": 1}],
+             "EmployeeBranchAssignment": [{"BPLID": 1}]}
+            """)!;
+        Assert.Equal("Sick", ((Newtonsoft.Json.Linq.JObject)Assert.Single(employee.EmployeeAbsenceInfoLines))["Reason"]!.ToString());
+        Assert.Single(employee.EmployeeBranchAssignment);
+    }
+
+    [Fact]
     public void Registers_a_Service_Layer_sql_query()
     {
         const string text = "SELECT * FROM OCRD WHERE CardCode = :code AND CardType = :type";

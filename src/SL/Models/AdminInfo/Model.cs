@@ -116,7 +116,7 @@ namespace ZALBETO.SBO.SL.Models.AdminInfo
         public string? TaxDefinition { get; set; }
 
         [JsonProperty("TaxPercentage")]
-        public long? TaxPercentage { get; set; }
+        public double? TaxPercentage { get; set; }
 
         [JsonProperty("AdvancesonCorpIncomeTax")]
         public long? AdvancesonCorpIncomeTax { get; set; }
@@ -335,7 +335,7 @@ namespace ZALBETO.SBO.SL.Models.AdminInfo
         public string? CalculateBudget { get; set; }
 
         [JsonProperty("CustomerIdNumber")]
-        public long? CustomerIdNumber { get; set; }
+        public string? CustomerIdNumber { get; set; }
 
         [JsonProperty("BlockBudget")]
         public string? BlockBudget { get; set; }

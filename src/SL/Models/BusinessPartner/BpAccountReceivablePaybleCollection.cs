@@ -10,12 +10,8 @@ public class BpAccountReceivablePaybleCollection
     [JsonProperty("AccountType")]
     public string? AccountType { get; set; }
 
-    /// <summary>
-    /// Parsed as a number, so an account code with letters or leading zeros fails or loses the
-    /// zeros.
-    /// </summary>
     [JsonProperty("AccountCode")]
-    public long? AccountCode { get; set; }
+    public string? AccountCode { get; set; }
 
     [JsonProperty("BPCode")]
     public string? BpCode { get; set; }

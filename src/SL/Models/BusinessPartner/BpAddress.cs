@@ -83,12 +83,8 @@ public class BpAddress
     [JsonProperty("CreateDate")]
     public DateTimeOffset CreateDate { get; set; }
 
-    /// <summary>
-    /// Same type as CreateDate, so a time sent as a bare time string must still parse as a
-    /// date-time or reading fails.
-    /// </summary>
     [JsonProperty("CreateTime")]
-    public DateTimeOffset CreateTime { get; set; }
+    public string? CreateTime { get; set; }
 
     [JsonProperty("MYFType")]
     public object? MyfType { get; set; }

@@ -59,12 +59,8 @@ public class BpBankAccount
     [JsonProperty("BankCode")]
     public string? BankCode { get; set; }
 
-    /// <summary>
-    /// Held as a long: account numbers with letters, separators or leading zeros cannot be
-    /// represented and fail or lose digits.
-    /// </summary>
     [JsonProperty("AccountNo")]
-    public long? AccountNo { get; set; }
+    public string? AccountNo { get; set; }
 
     [JsonProperty("UserNo1")]
     public object? UserNo1 { get; set; }
@@ -90,11 +86,8 @@ public class BpBankAccount
     [JsonProperty("Fax")]
     public object? Fax { get; set; }
 
-    /// <summary>
-    /// Numeric like AccountNo, with the same limits on letters and leading zeros.
-    /// </summary>
     [JsonProperty("CustomerIdNumber")]
-    public long? CustomerIdNumber { get; set; }
+    public string? CustomerIdNumber { get; set; }
 
     [JsonProperty("ISRBillerID")]
     public object? IsrBillerId { get; set; }

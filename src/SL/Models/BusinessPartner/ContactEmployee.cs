@@ -96,20 +96,21 @@ public class ContactEmployee
     public string? BlockSendingMarketingContent { get; set; }
 
     /// <summary>
-    /// Four non-nullable DateTimeOffset members follow: a null on the wire throws, and a missing
-    /// value becomes DateTimeOffset.MinValue and is written back.
+    /// Two non-nullable DateTimeOffset dates follow, each with its time as the service's string: a
+    /// null date on the wire throws, and a missing one becomes DateTimeOffset.MinValue and is
+    /// written back.
     /// </summary>
     [JsonProperty("CreateDate")]
     public DateTimeOffset CreateDate { get; set; }
 
     [JsonProperty("CreateTime")]
-    public DateTimeOffset CreateTime { get; set; }
+    public string? CreateTime { get; set; }
 
     [JsonProperty("UpdateDate")]
     public DateTimeOffset UpdateDate { get; set; }
 
     [JsonProperty("UpdateTime")]
-    public DateTimeOffset UpdateTime { get; set; }
+    public string? UpdateTime { get; set; }
 
     [JsonProperty("ConnectedAddressName")]
     public object? ConnectedAddressName { get; set; }

@@ -903,11 +903,10 @@ public class Model : ErrorResponseModel
     public DateTimeOffset UpdateDate { get; set; }
 
     /// <summary>
-    /// Time part of the update stamp, mapped separately from UpdateDate. It has the same default
-    /// and null behaviour as UpdateDate.
+    /// Time part of the update stamp, mapped separately from UpdateDate as the service's string.
     /// </summary>
     [JsonProperty("UpdateTime")]
-    public DateTimeOffset UpdateTime { get; set; }
+    public string? UpdateTime { get; set; }
 
     [JsonProperty("ExemptionMaxAmountValidationType")]
     public string? ExemptionMaxAmountValidationType { get; set; }
@@ -925,10 +924,10 @@ public class Model : ErrorResponseModel
     public DateTimeOffset CreateDate { get; set; }
 
     /// <summary>
-    /// Same rules as UpdateDate: the default applies when absent, and a JSON null is rejected.
+    /// Time part of the create stamp, as the service's string.
     /// </summary>
     [JsonProperty("CreateTime")]
-    public DateTimeOffset CreateTime { get; set; }
+    public string? CreateTime { get; set; }
 
     [JsonProperty("DefaultTransporterEntry")]
     public string? DefaultTransporterEntry { get; set; }

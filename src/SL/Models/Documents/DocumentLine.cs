@@ -30,35 +30,23 @@ public class DocumentLine
     [JsonProperty("Quantity")]
     public double? Quantity { get; set; }
 
-    /// <summary>
-    /// This is the one scalar member that is not nullable. If the response has no ShipDate, it
-    /// stays default(DateTimeOffset), which is 0001-01-01 with zero offset. That value is then
-    /// written back out when the line is sent.
-    /// </summary>
     [JsonProperty("ShipDate")]
-    public DateTimeOffset ShipDate { get; set; }
+    public DateTimeOffset? ShipDate { get; set; }
 
-    /// <summary>
-    /// Price is a double like Quantity, so fractional prices are kept. Compare UnitPrice,
-    /// GrossPrice and the other amount members, which are declared as long.
-    /// </summary>
     [JsonProperty("Price")]
     public double? Price { get; set; }
 
-    /// <summary>
-    /// Declared as long, so only integral JSON numbers fit here.
-    /// </summary>
     [JsonProperty("PriceAfterVAT")]
-    public long? PriceAfterVat { get; set; }
+    public double? PriceAfterVat { get; set; }
 
     [JsonProperty("Currency")]
     public string? Currency { get; set; }
 
     [JsonProperty("Rate")]
-    public long? Rate { get; set; }
+    public double? Rate { get; set; }
 
     [JsonProperty("DiscountPercent")]
-    public long? DiscountPercent { get; set; }
+    public double? DiscountPercent { get; set; }
 
     [JsonProperty("VendorNum")]
     public string? VendorNum { get; set; }
@@ -85,7 +73,7 @@ public class DocumentLine
     public string? TreeType { get; set; }
 
     [JsonProperty("AccountCode")]
-    public long? AccountCode { get; set; }
+    public string? AccountCode { get; set; }
 
     [JsonProperty("UseBaseUnits")]
     public string? UseBaseUnits { get; set; }
@@ -291,13 +279,13 @@ public class DocumentLine
     public long? UnitsOfMeasurment { get; set; }
 
     [JsonProperty("LineTotal")]
-    public long? LineTotal { get; set; }
+    public double? LineTotal { get; set; }
 
     [JsonProperty("TaxPercentagePerRow")]
-    public long? TaxPercentagePerRow { get; set; }
+    public double? TaxPercentagePerRow { get; set; }
 
     [JsonProperty("TaxTotal")]
-    public long? TaxTotal { get; set; }
+    public double? TaxTotal { get; set; }
 
     [JsonProperty("ConsumerSalesForecast")]
     public string? ConsumerSalesForecast { get; set; }
@@ -384,11 +372,10 @@ public class DocumentLine
     public long? BaseOpenQuantity { get; set; }
 
     /// <summary>
-    /// UnitPrice is a long, while Price is a double. Setting one does not change the other in this
-    /// class.
+    /// Setting UnitPrice does not change Price, or the other way round, in this class.
     /// </summary>
     [JsonProperty("UnitPrice")]
-    public long? UnitPrice { get; set; }
+    public double? UnitPrice { get; set; }
 
     [JsonProperty("LineStatus")]
     public string? LineStatus { get; set; }
@@ -410,7 +397,7 @@ public class DocumentLine
     public object? CogsCostingCode { get; set; }
 
     [JsonProperty("COGSAccountCode")]
-    public long? CogsAccountCode { get; set; }
+    public string? CogsAccountCode { get; set; }
 
     /// <summary>
     /// The key "ChangeAssemlyBoMWarehouse" is matched literally.
@@ -634,7 +621,7 @@ public class DocumentLine
     public object? HsnEntry { get; set; }
 
     [JsonProperty("GrossPrice")]
-    public long? GrossPrice { get; set; }
+    public double? GrossPrice { get; set; }
 
     [JsonProperty("GrossTotal")]
     public long? GrossTotal { get; set; }

@@ -393,33 +393,33 @@ public class Model : ErrorResponseModel
 	/// rather than omitted.
 	/// </summary>
 	[JsonProperty("EmployeeAbsenceInfoLines")]
-	public string[] EmployeeAbsenceInfoLines { get; set; } = [];
+	public object[] EmployeeAbsenceInfoLines { get; set; } = [];
 
 	[JsonProperty("EmployeeEducationInfoLines")]
-	public string[] EmployeeEducationInfoLines { get; set; } = [];
+	public object[] EmployeeEducationInfoLines { get; set; } = [];
 
 	[JsonProperty("EmployeeReviewsInfoLines")]
-	public string[] EmployeeReviewsInfoLines { get; set; } = [];
+	public object[] EmployeeReviewsInfoLines { get; set; } = [];
 
 	/// <summary>
 	/// The key is spelled as the service spells it and must stay that way to bind.
 	/// </summary>
 	[JsonProperty("EmployeePreviousEmpoymentInfoLines")]
-	public string[] EmployeePreviousEmpoymentInfoLines { get; set; } = [];
+	public object[] EmployeePreviousEmpoymentInfoLines { get; set; } = [];
 
 	/// <summary>
-	/// This is the only line collection with a typed element. The others are string arrays, so
-	/// object entries in them would not bind.
+	/// This is the only line collection with a typed element. The others take each entry as
+	/// whatever JSON token arrives.
 	/// </summary>
 	[JsonProperty("EmployeeRolesInfoLines")]
 	public EmployeeRolesInfoLine[] EmployeeRolesInfoLines { get; set; } = [];
 
 	[JsonProperty("EmployeeSavingsPaymentInfoLines")]
-	public string[] EmployeeSavingsPaymentInfoLines { get; set; } = [];
+	public object[] EmployeeSavingsPaymentInfoLines { get; set; } = [];
 
 	/// <summary>
 	/// Unlike its neighbours, this key has no "Lines" suffix; it is kept as the service names it.
 	/// </summary>
 	[JsonProperty("EmployeeBranchAssignment")]
-	public string[] EmployeeBranchAssignment { get; set; } = [];
+	public object[] EmployeeBranchAssignment { get; set; } = [];
 }
