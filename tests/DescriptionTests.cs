@@ -67,10 +67,11 @@ public class DescriptionTests
         var partner = JsonConvert.DeserializeObject<Partner>("""
             {"CardCode": "C1",
              "BPAccountReceivablePaybleCollection": [{"AccountType": "C", "AccountCode": "_SYS00000000001"}],
-             "BPBankAccounts": [{"BankCode": "001", "AccountNo": "0012-AB", "CustomerIdNumber": "007"}]}
+             "BPBankAccounts": [{"BankCode": "001", "Branch": "0042-7", "AccountNo": "0012-AB", "CustomerIdNumber": "007"}]}
             """)!;
         Assert.Equal("_SYS00000000001", Assert.Single(partner.BpAccountReceivablePaybleCollection).AccountCode);
-        Assert.Equal(("0012-AB", "007"), (partner.BpBankAccounts[0].AccountNo, partner.BpBankAccounts[0].CustomerIdNumber));
+        var bank = Assert.Single(partner.BpBankAccounts);
+        Assert.Equal(("0042-7", "0012-AB", "007"), (bank.Branch, bank.AccountNo, bank.CustomerIdNumber));
 
         var line = JsonConvert.DeserializeObject<SL.Models.Documents.DocumentLine>("""
             {"ShipDate": null, "PriceAfterVAT": 12.3, "UnitPrice": 10.5, "LineTotal": 26.25, "Rate": 5.4321,

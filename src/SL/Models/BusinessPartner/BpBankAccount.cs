@@ -38,11 +38,8 @@ public class BpBankAccount
     [JsonProperty("Block")]
     public object? Block { get; set; }
 
-    /// <summary>
-    /// Branch is numeric here, so a non-numeric branch value stops deserialization.
-    /// </summary>
     [JsonProperty("Branch")]
-    public long? Branch { get; set; }
+    public string? Branch { get; set; }
 
     [JsonProperty("Country")]
     public string? Country { get; set; }
