@@ -14,7 +14,7 @@ public abstract class BusinessObject(Company? company)
     protected Dictionary<string, object?>? Load(string table, string where, params object[] key)
     {
         var row = Company.Query($"SELECT * FROM {table} WHERE {where}", key).Records().FirstOrDefault();
-        Company.Succeeded(row != null, -2028, $"No matching record found in {table} for {string.Join(", ", key)}", "GetByKey");
+        Company.Succeeded(row != null, -2028, $"No matching record found in {table} for {string.Join(", ", key)}");
         return row;
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for the ERP's DI API (SAPbobsCOM), which needs the ERP and Windows COM: a company is one
 // SQLite database, <Server>/<CompanyDB>.db, holding the few tables the stand-in reads.
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
 using Microsoft.Data.Sqlite;
@@ -40,7 +39,7 @@ public class Company
         """;
 
     private SqliteConnection? _database;
-    private (int Code, string Description, string Context) _lastError = (0, "", "");
+    private (int Code, string Description) _lastError = (0, "");
 
     public string Server { get; set; } = "";
     public string SLDServer { get; set; } = "";
@@ -72,7 +71,6 @@ public class Company
 
     public int GetLastErrorCode() => _lastError.Code;
     public string GetLastErrorDescription() => _lastError.Description;
-    public string GetLastErrorContext() => _lastError.Context;
 
     public object GetBusinessObject(BoObjectTypes objectType) => objectType switch
     {
@@ -89,9 +87,9 @@ public class Company
     /// <summary>
     /// Keeps the outcome as the last error: cleared on success, set on failure.
     /// </summary>
-    internal bool Succeeded(bool ok, int code, string description, [CallerMemberName] string context = "")
+    internal bool Succeeded(bool ok, int code, string description)
     {
-        _lastError = ok ? (0, "", "") : (code, description, context);
+        _lastError = ok ? (0, "") : (code, description);
         return ok;
     }
 

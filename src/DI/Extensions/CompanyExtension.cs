@@ -13,7 +13,6 @@ namespace ZALBETO.SBO.DI.Extensions
         {
             int errorCode = @this.GetLastErrorCode();
             string message = @this.GetLastErrorDescription();
-            string errorContext = @this.GetLastErrorContext();
             if (errorCode < 0) errorCode *= -1;
 
             return (errorCode, message);
