@@ -31,7 +31,6 @@ public class TableList
         // list.
         if (stream == null) throw new FileNotFoundException(resourceName);
 
-        var results = stream.CsvToObject<Line>(true);
-        return results;
+        return stream.CsvToObject<Line>(true);
     }
 }

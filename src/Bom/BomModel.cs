@@ -57,7 +57,7 @@ namespace ZALBETO.SBO.Bom
 
                 var lineDetail = atc2.Bo.Line.Details.FirstOrDefault(t => t.LineNum == oatc.Lines.LineNum);
                 if (lineDetail == null) continue;
-                lineDetail.FileContent = oatc.Lines.GetContent();
+                lineDetail.FileContent = base64;
             } while (oatc.Lines.SetNext());
 
             return atc2;

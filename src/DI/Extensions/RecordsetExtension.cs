@@ -55,8 +55,7 @@ namespace ZALBETO.SBO.DI.Extensions
             // Values are converted with the invariant culture so decimal separators do not depend
             // on the machine locale.
             dynamic value = @this.Item(index).Value;
-            Type t = typeof(TValue);
-            return (TValue)Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+            return (TValue)Convert.ChangeType(value, typeof(TValue), CultureInfo.InvariantCulture);
         }
     }
 }

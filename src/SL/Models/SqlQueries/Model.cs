@@ -28,12 +28,7 @@ public partial class Model : ErrorResponseModel
         // Parameters are words after a colon; ":a and :b" yields "a,b", a repeated name appears
         // twice, and none yields an empty string.
         var matchList = ParametersRegex().Matches(query);
-        Parameters = string.Join(',', matchList.Select(m =>
-        {
-            var x = m.Value;
-            // Drops the leading colon.
-            return x[1..x.Length];
-        }).ToArray());
+        Parameters = string.Join(',', matchList.Select(m => m.Value[1..]));
     }
 
     [GeneratedRegex(@":\w+")]
