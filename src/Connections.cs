@@ -24,13 +24,13 @@ public static class Connections
         return List.First(x => x.Key == guid).Value;
     }
 
-    public static string Add(ISboConnection ISboConnection)
+    public static string Add(ISboConnection connection)
     {
         // Format "N" gives 32 hex digits with no hyphens, and this key is what callers pass back
         // to Connection.
         var guid = System.Guid.NewGuid().ToString("N");
 
-        List.Add(guid, ISboConnection);
+        List.Add(guid, connection);
 
         return guid;
     }

@@ -99,10 +99,10 @@ namespace ZALBETO.SBO.Models
             }
         }
 
-        private dynamic? GetDefaultValue<T>(T oject, PropertyInfo propertyInfo)
+        private dynamic? GetDefaultValue<T>(T sample, PropertyInfo propertyInfo)
             where T: IUserMetaDataWithTable
         {
-            return propertyInfo.GetValue(oject);
+            return propertyInfo.GetValue(sample);
         }
     }
 }

@@ -35,14 +35,14 @@ namespace ZALBETO.SBO.DI.Extensions
                 if (rs.BoF)
                 {
                     // Columns are created once, on the first row, typed from that row's values.
-                    for (int bof = 0; bof < rs.Fields.Count; bof++)
-                        t.Columns.Add(rs.Fields.Item(bof).Name, rs.Fields.Item(bof).Value.GetType());
+                    for (int column = 0; column < rs.Fields.Count; column++)
+                        t.Columns.Add(rs.Fields.Item(column).Name, rs.Fields.Item(column).Value.GetType());
                 }
 
                 // Add the line to the table
                 DataRow row = t.NewRow();
-                for (int bof = 0; bof < rs.Fields.Count; bof++)
-                    row[rs.Fields.Item(bof).Name] = rs.Fields.Item(bof).Value;
+                for (int column = 0; column < rs.Fields.Count; column++)
+                    row[rs.Fields.Item(column).Name] = rs.Fields.Item(column).Value;
 
                 t.Rows.Add(row);
                 rs.MoveNext();
